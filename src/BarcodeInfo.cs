@@ -167,8 +167,7 @@ namespace C_Windows_1
         }
         /// <summary>
         /// Reads the whole table in storage order and returns an empty list when the file does not
-        /// exist. WorkOrder, ProductName and ProductModel are not read, so those properties stay
-        /// null.
+        /// exist.
         /// </summary>
         public static List<BarcodeRecord> SelectBarcode()
         {
@@ -193,6 +192,9 @@ namespace C_Windows_1
                     // throwing.
                     barcodeRecord.测试时间 = Convert.ToString(dataReader["CreateTime"]);
                     barcodeRecord.条形码 = Convert.ToString(dataReader["Barcode"]);
+                    barcodeRecord.工单 = Convert.ToString(dataReader["WorkOrder"]);
+                    barcodeRecord.产品名称 = Convert.ToString(dataReader["ProductName"]);
+                    barcodeRecord.产品型号 = Convert.ToString(dataReader["ProductModel"]);
                     barcodeRecord.判定结果 = Convert.ToString(dataReader["Result"]);
                     barcodeRecord.开始重测 = Convert.ToString(dataReader["ReTest"]);
                     barcodeRecord.测试人 = Convert.ToString(dataReader["User"]);
