@@ -66,9 +66,10 @@ namespace C_Windows_1
             }
             catch (Exception)
             {
-                // Any failure, including a failed database creation, ends here: no row is written
-                // and the caller gets no signal.
+                // Any failure, including a failed database creation, ends here: no row is written,
+                // the connection is closed and the exception goes on to the caller.
                 sqlConnection.Close();
+                throw;
             }
         }
         /// <summary>
@@ -177,13 +178,15 @@ namespace C_Windows_1
             {
             string _connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" +
                                       System.Environment.CurrentDirectory + "\\Config\\BarcodeRecord\\BarcodeInfo.mdb;";
-            OleDbConnection sqlConnection = new OleDbConnection(_connectionString);
+            using (OleDbConnection sqlConnection = new OleDbConnection(_connectionString))
+            {
             sqlConnection.Open();
 
             string selectQuery = "SELECT * FROM BarcodeInfo";
             OleDbCommand command = new OleDbCommand(selectQuery, sqlConnection);
 
-            OleDbDataReader dataReader = command.ExecuteReader();
+            using (OleDbDataReader dataReader = command.ExecuteReader())
+            {
 
             while (dataReader.Read())
             {
@@ -201,7 +204,9 @@ namespace C_Windows_1
                     barcodeRecords.Add(barcodeRecord);
                 }
             dataReader.Close();
+            }
             sqlConnection.Close();
+            }
             }
             return barcodeRecords;
         }

@@ -231,6 +231,7 @@ namespace C_Windows_1
             if (key.GetValue("codelengthcheck") == null) codelengthcheck.Checked = true;
             else codelengthcheck.Checked = Convert.ToBoolean(key.GetValue("codelengthcheck").ToString());
 
+            if (key2 != null) key2.Close();
             key.Close();//关闭注册表
         }
     }

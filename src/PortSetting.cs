@@ -299,7 +299,7 @@ namespace C_Windows_1
             //添加CRC校验
             try
             {
-                string temp = Form1.f1.Station.Text + "030019" + "0001";
+                string temp = Convert.ToByte(Form1.f1.Station.Text).ToString("X2") + "030019" + "0001";
                 byte[] sendBuffer = StrtoHexbyte(temp);
                 int CRC16 = Crc16_Modbus(sendBuffer, sendBuffer.Length);
                 string CRC16H = System.Convert.ToString((CRC16 >> 8) & 0xFF, 16);
@@ -549,6 +549,7 @@ namespace C_Windows_1
             {
                 CeckScanning.Checked = Convert.ToBoolean(software.GetValue("CeckScanning").ToString());
             }
+            if (info != null) info.Close();
             software.Close();
         }
         #endregion

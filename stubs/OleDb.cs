@@ -107,7 +107,7 @@ namespace System.Data.OleDb
         }
     }
 
-    public class OleDbDataReader
+    public class OleDbDataReader : IDisposable
     {
         private readonly SqliteDataReader reader;
 
@@ -121,6 +121,8 @@ namespace System.Data.OleDb
         public bool Read() { return reader.Read(); }
 
         public void Close() { reader.Close(); }
+
+        public void Dispose() { reader.Dispose(); }
     }
 
     public class OleDbDataAdapter : IDisposable
