@@ -220,7 +220,7 @@ namespace C_Windows_1
             {
                 key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("SOFTWARE\\Microsoft\\PMD\\1.0\\User-QUAVITOR-Set");
             }
-            Microsoft.Win32.RegistryKey key2 = key.OpenSubKey("User");
+            Microsoft.Win32.RegistryKey userKey = key.OpenSubKey("User");
 
             // Each value falls back to its default only when absent, not when empty, so a saved
             // empty length stays empty.
@@ -231,7 +231,7 @@ namespace C_Windows_1
             if (key.GetValue("codelengthcheck") == null) codelengthcheck.Checked = true;
             else codelengthcheck.Checked = Convert.ToBoolean(key.GetValue("codelengthcheck").ToString());
 
-            if (key2 != null) key2.Close();
+            if (userKey != null) userKey.Close();
             key.Close();//关闭注册表
         }
     }

@@ -476,11 +476,11 @@ namespace C_Windows_1
         #region COM端口写入注
         private void SetPort()
         {
-            RegistryKey hkml = Registry.CurrentUser;
-            RegistryKey software = hkml.OpenSubKey("SOFTWARE\\Microsoft\\PMD\\1.0\\User-LL18-Set", true);
+            RegistryKey hkcu = Registry.CurrentUser;
+            RegistryKey software = hkcu.OpenSubKey("SOFTWARE\\Microsoft\\PMD\\1.0\\User-LL18-Set", true);
             if (software == null)
             {
-                software = hkml.CreateSubKey("SOFTWARE\\Microsoft\\PMD\\1.0\\User-LL18-Set");
+                software = hkcu.CreateSubKey("SOFTWARE\\Microsoft\\PMD\\1.0\\User-LL18-Set");
             }
             software.SetValue("port", cb_CH1yiqiPort.Text);
             software.SetValue("Baudrate", cb_CH1yiqiBaudrate.Text);
@@ -492,11 +492,11 @@ namespace C_Windows_1
         #region 扫描码端口注册
         private void SetcodePort()
         {
-            RegistryKey hkml = Registry.CurrentUser;
-            RegistryKey software = hkml.OpenSubKey("SOFTWARE\\Microsoft\\PMD\\1.0\\User-LL18-Set", true);
+            RegistryKey hkcu = Registry.CurrentUser;
+            RegistryKey software = hkcu.OpenSubKey("SOFTWARE\\Microsoft\\PMD\\1.0\\User-LL18-Set", true);
             if (software == null)
             {
-                software = hkml.CreateSubKey("SOFTWARE\\Microsoft\\PMD\\1.0\\User-LL18-Set");
+                software = hkcu.CreateSubKey("SOFTWARE\\Microsoft\\PMD\\1.0\\User-LL18-Set");
             }
             software.SetValue("codeport", CodePort1.Text);
             software.SetValue("codeBaudrate", CodeBaud1.Text);
@@ -508,13 +508,13 @@ namespace C_Windows_1
         #region COM注册读取
         private void Read()
         {
-            RegistryKey hkml = Registry.CurrentUser;
-            RegistryKey software = hkml.OpenSubKey("SOFTWARE\\Microsoft\\PMD\\1.0\\User-LL18-Set", true);
+            RegistryKey hkcu = Registry.CurrentUser;
+            RegistryKey software = hkcu.OpenSubKey("SOFTWARE\\Microsoft\\PMD\\1.0\\User-LL18-Set", true);
             if (software == null)
             {
-                software = hkml.CreateSubKey("SOFTWARE\\Microsoft\\PMD\\1.0\\User-LL18-Set");
+                software = hkcu.CreateSubKey("SOFTWARE\\Microsoft\\PMD\\1.0\\User-LL18-Set");
             }
-            RegistryKey info = software.OpenSubKey("User");
+            RegistryKey userKey = software.OpenSubKey("User");
             if (software.GetValue("port") == null)
             {
                 cb_CH1yiqiPort.Text = "";
@@ -549,7 +549,7 @@ namespace C_Windows_1
             {
                 CeckScanning.Checked = Convert.ToBoolean(software.GetValue("CeckScanning").ToString());
             }
-            if (info != null) info.Close();
+            if (userKey != null) userKey.Close();
             software.Close();
         }
         #endregion
@@ -616,11 +616,11 @@ namespace C_Windows_1
         private void CeckScanning_CheckedChanged(object sender, EventArgs e)
         {
             Form1.f1.CeckScanning.Checked = CeckScanning.Checked;
-            RegistryKey hkml = Registry.CurrentUser;
-            RegistryKey software = hkml.OpenSubKey("SOFTWARE\\Microsoft\\PMD\\1.0\\User-LL18-Set", true);
+            RegistryKey hkcu = Registry.CurrentUser;
+            RegistryKey software = hkcu.OpenSubKey("SOFTWARE\\Microsoft\\PMD\\1.0\\User-LL18-Set", true);
             if (software == null)
             {
-                software = hkml.CreateSubKey("SOFTWARE\\Microsoft\\PMD\\1.0\\User-LL18-Set");
+                software = hkcu.CreateSubKey("SOFTWARE\\Microsoft\\PMD\\1.0\\User-LL18-Set");
             }
             software.SetValue("CeckScanning", CeckScanning.Checked);
 
