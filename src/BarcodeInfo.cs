@@ -24,9 +24,9 @@ namespace C_Windows_1
             // The path is relative to the process's current directory, so a changed working
             // directory points every method at a different, possibly absent file.
             string filePath = System.Environment.CurrentDirectory + "\\Config\\BarcodeRecord\\BarcodeInfo.mdb";
-            string _connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" +
+            string connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" +
                                       System.Environment.CurrentDirectory + "\\Config\\BarcodeRecord\\BarcodeInfo.mdb;";
-            OleDbConnection sqlConnection = new OleDbConnection(_connectionString);
+            OleDbConnection sqlConnection = new OleDbConnection(connectionString);
             try
             {
                 // On first use only, the directory, an empty Jet 4.0 database (Engine Type 5) and
@@ -99,8 +99,7 @@ namespace C_Windows_1
                     OleDbCommand selectCommand = new OleDbCommand(selectQuery, connection);
                     selectCommand.Parameters.AddWithValue("@Barcode", barcode);
                     // Jet returns COUNT(*) as a 32-bit integer, which this cast relies on.
-                    int count = (int)selectCommand.ExecuteScalar();
-                    return count;
+                    return (int)selectCommand.ExecuteScalar();
                 }
             }
             catch (Exception)
@@ -119,9 +118,9 @@ namespace C_Windows_1
             if (!File.Exists(filePath))
                 return null;
 
-            string _connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" +
+            string connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" +
                                       System.Environment.CurrentDirectory + "\\Config\\BarcodeRecord\\BarcodeInfo.mdb;";
-            OleDbConnection conn = new OleDbConnection(_connectionString);
+            OleDbConnection conn = new OleDbConnection(connectionString);
             OleDbCommand cmd = new OleDbCommand(cmdstr, conn);
             OleDbDataAdapter adapter = new OleDbDataAdapter(cmd);
 
@@ -176,9 +175,9 @@ namespace C_Windows_1
             string filePath = System.Environment.CurrentDirectory + "\\Config\\BarcodeRecord\\BarcodeInfo.mdb";
             if (File.Exists(filePath))
             {
-            string _connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" +
+            string connectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" +
                                       System.Environment.CurrentDirectory + "\\Config\\BarcodeRecord\\BarcodeInfo.mdb;";
-            using (OleDbConnection sqlConnection = new OleDbConnection(_connectionString))
+            using (OleDbConnection sqlConnection = new OleDbConnection(connectionString))
             {
             sqlConnection.Open();
 
