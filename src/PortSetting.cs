@@ -417,8 +417,8 @@ namespace C_Windows_1
         #region 串口查询阶数
         private void Stagenum()
         {
-            String CreData = ReceiveText.Text.Replace(" ","");
-            if (CreData.Length > 10 && CreData.Substring(2, 2) == "03")
+            String receiveData = ReceiveText.Text.Replace(" ","");
+            if (receiveData.Length > 10 && receiveData.Substring(2, 2) == "03")
             {
                 Form1.f1.SerialPort1.BaudRate = int.Parse(cb_CH1yiqiBaudrate.Text);
                 Form1.f1.SerialPort1.PortName = cb_CH1yiqiPort.Text;
